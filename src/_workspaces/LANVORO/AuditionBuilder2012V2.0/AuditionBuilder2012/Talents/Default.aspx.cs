@@ -46,7 +46,7 @@ public partial class Talents_Default : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
-        if (!IsPostBack)
+        if (!IsPostBack || Session["userid"] == null)
         {
             if (Session["userid"] != null)
             {
